@@ -1,0 +1,25 @@
+using Android.Webkit;
+using GarvoTo;
+using Xunit;
+
+public class MainActivityTests
+{
+    // Opens the app as the host does and hands back its WebView.
+    private static WebView Open()
+    {
+        var activity = new MainActivity();
+        activity.PerformCreate();
+        return activity.FindViewById<WebView>(Resource.Id.webview);
+    }
+
+    [Fact]
+    public void OpeningShowsThePageWithItsSettings()
+    {
+        WebView webView = Open();
+        Assert.IsType<ExtendWebViewClient>(webView.Client);
+        Assert.True(webView.Settings.BuiltInZoomControls);
+        Assert.True(webView.Settings.JavaScriptEnabled);
+        Assert.Equal(WebSettings.TextSize.Smaller, webView.Settings.CurrentTextSize);
+        Assert.Equal("https://oet.bamf.de/pls/oetut/f?p=534:1:0:::::", webView.Url);
+    }
+}
