@@ -28,7 +28,7 @@ using Android.Graphics.Drawables;
 
 namespace GarvoTo
 {
-    [Activity(Label = "@string/app_name", Theme = "@style/UberTheme", Icon = "@drawable/iconimage", MainLauncher = false)]
+    [Activity(Label = "@string/app_name", Theme = "@style/UberTheme", Icon = "@drawable/iconimage", MainLauncher = true)]
     public class MainActivity : AppCompatActivity
     {
         private WebView webView;

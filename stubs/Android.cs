@@ -1,5 +1,4 @@
-// Stand-in for the Android host, support library, Play services, Firebase and Lottie, which no
-// registry here serves: just what the app uses. It inflates, fetches and renders nothing.
+// Stand-in for the Android host and the libraries the app uses; it fetches and renders nothing.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -44,30 +43,22 @@ namespace Android.Support.V7.App
 {
     public class AppCompatActivity
     {
-        private readonly Dictionary<int, View> views = new Dictionary<int, View>();
+        private readonly Dictionary<int, View> views = new();
 
-        // The host's call into OnCreate, as a device makes it on a fresh start.
-        public void PerformCreate()
-        {
-            OnCreate(null);
-        }
+        public IEnumerable<View> Views => views.Values;
 
-        protected virtual void OnCreate(Bundle savedInstanceState)
-        {
-        }
+        // The host's call, as a device makes it on a fresh start.
+        public void PerformCreate() => OnCreate(null);
 
-        public void SetContentView(int layoutResId)
-        {
-        }
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+
+        public void SetContentView(int layoutResId) { }
 
         // No layout is inflated: each id gets one view, the same each time.
         public T FindViewById<T>(int id) where T : View, new()
         {
-            if (!views.TryGetValue(id, out View view))
-            {
-                view = views[id] = new T();
-            }
-            return (T)view;
+            views.TryAdd(id, new T());
+            return (T)views[id];
         }
     }
 }
@@ -76,18 +67,23 @@ namespace Android.Webkit
 {
     public class WebView : View
     {
-        public WebSettings Settings { get; } = new WebSettings();
+        public WebSettings Settings { get; } = new();
         public WebViewClient Client { get; private set; }
         public string Url { get; private set; }
 
-        public void SetWebViewClient(WebViewClient client)
-        {
-            Client = client;
-        }
+        public void SetWebViewClient(WebViewClient client) => Client = client;
 
-        public void LoadUrl(string url)
+        public void LoadUrl(string url) => Url = url;
+
+        // With no client, a tapped link leaves the app for the browser.
+        public bool Tap(string url)
         {
-            Url = url;
+#pragma warning disable CS0618
+            if (Client != null && !Client.ShouldOverrideUrlLoading(this, url))
+            {
+                LoadUrl(url);
+            }
+            return Client != null;
         }
     }
 
@@ -95,23 +91,15 @@ namespace Android.Webkit
     {
         public enum TextSize { Normal, Smaller }
 
-        public bool BuiltInZoomControls { get; set; }
-        public bool JavaScriptEnabled { get; set; }
+        public bool BuiltInZoomControls, JavaScriptEnabled;
         public TextSize CurrentTextSize { get; private set; }
 
-        public void SetTextSize(TextSize size)
-        {
-            CurrentTextSize = size;
-        }
+        public void SetTextSize(TextSize size) => CurrentTextSize = size;
     }
 
     public class WebViewClient
     {
-        // Deprecated as on the platform; by default the WebView loads the link itself.
         [Obsolete("deprecated")]
-        public virtual bool ShouldOverrideUrlLoading(WebView view, string url)
-        {
-            return false;
-        }
+        public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
     }
 }

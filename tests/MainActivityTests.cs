@@ -4,7 +4,6 @@ using Xunit;
 
 public class MainActivityTests
 {
-    // Opens the app as the host does and hands back its WebView.
     private static WebView Open()
     {
         var activity = new MainActivity();
@@ -21,5 +20,13 @@ public class MainActivityTests
         Assert.True(webView.Settings.JavaScriptEnabled);
         Assert.Equal(WebSettings.TextSize.Smaller, webView.Settings.CurrentTextSize);
         Assert.Equal("https://oet.bamf.de/pls/oetut/f?p=534:1:0:::::", webView.Url);
+    }
+
+    [Fact]
+    public void TappedLinkStaysInTheApp()
+    {
+        WebView webView = Open();
+        Assert.True(webView.Tap("https://example.org/a"));
+        Assert.Equal("https://example.org/a", webView.Url);
     }
 }
