@@ -19,7 +19,7 @@ internal static class Launcher
             + $"text {webView.Settings.CurrentTextSize}, JavaScript {webView.Settings.JavaScriptEnabled}");
         foreach (string link in links)
         {
-            Console.WriteLine($"{link}: {(webView.Tap(link) ? "kept" : "left the app")}, shows {webView.Url}");
+            Console.WriteLine($"{link}: {(webView.Tap(link) ? "kept in the app" : "left the app")}, shows {webView.Url}");
         }
     }
 }
